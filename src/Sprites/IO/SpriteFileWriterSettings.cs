@@ -1,0 +1,5 @@
+namespace ABSpriteEditor.Sprites.IO {
+    public class SpriteFileWriterSettings {
+        public string IndentChars { get; set; } = "    ";
+    }
+}

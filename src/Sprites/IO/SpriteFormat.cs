@@ -1,0 +1,7 @@
+namespace ABSpriteEditor.Sprites.IO {
+    public enum SpriteFormat {
+        SpritesNoMask,
+        SpritesPlusMask,
+        SpritesExternalMask
+    }
+}
