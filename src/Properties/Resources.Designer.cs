@@ -1,11 +1,11 @@
 namespace ABSpriteEditor.Properties {
 
     /// <summary>
-    //   Klasse vom Typ einer stark typisierten Ressource, f체r die Zeichenfolgen lokalisiert werden usw.
+    ///   Klasse vom Typ einer stark typisierten Ressource, für die Zeichenfolgen lokalisiert werden usw.
     /// </summary>
     // Diese Klasse wurde von der StronglyTypedResourceBuilder automatisch generiert
-    // -Klasse 체ber ein Tool wie ResGen oder Visual Studio automatisch generiert.
-    // Um einen Member hinzuzuf체gen oder zu entfernen, bearbeiten Sie Ihre .ResX-Datei und f체hren dann ResGen
+    // -Klasse über ein Tool wie ResGen oder Visual Studio automatisch generiert.
+    // Um einen Member hinzuzufügen oder zu entfernen, bearbeiten Sie Ihre .ResX-Datei und führen dann ResGen
     // mit der /str-Option erneut aus, oder Sie erstellen Ihr VS-Projekt neu.
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -21,7 +21,7 @@ namespace ABSpriteEditor.Properties {
         }
 
         /// <summary>
-        //   Gibt die zwischengespeicherte ResourceManager-Instanz zur체ck, die von dieser Klasse verwendet wird.
+        ///   Gibt die zwischengespeicherte ResourceManager-Instanz zurück, die von dieser Klasse verwendet wird.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         internal static global::System.Resources.ResourceManager ResourceManager {
@@ -35,8 +35,8 @@ namespace ABSpriteEditor.Properties {
         }
 
         /// <summary>
-        ///   Setzt f체r alle Ressourcensuchvorg채nge die aktuelle Thread-CurrentUICulture-
-        ///   Eigenschaft au클er Kraft.
+        ///   Setzt für alle Ressourcensuchvorgänge die aktuelle Thread-CurrentUICulture-
+        ///   Eigenschaft außer Kraft.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         internal static global::System.Globalization.CultureInfo Culture {
